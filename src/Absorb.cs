@@ -1,0 +1,53 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using DG.Tweening;
+
+public class Absorb : MechaBehaviourBase
+{
+	private bool canAbsorb;
+
+	private float absorbDistance = 35f;
+
+	public override void Init ()
+	{
+		base.Init ();
+		if (!GameData.Instance.isBossModel) {
+			StartCoroutine ("IEWaitAbsorb");
+		}
+	}
+
+	private IEnumerator IEWaitAbsorb ()
+	{
+		yield return new WaitForSeconds (1f);
+		canAbsorb = true; 
+		PlayerParticleController.Instance.PlayCRQJiJiaParticle ();
+	}
+
+	void Update ()
+	{
+		if (!canAbsorb) {
+			return;
+		}
+		RaycastHit hit2d;
+		Vector3 start = transform.position;
+		Vector3 end = start + transform.up * 7f;
+		// A 5-unit-radius capsule spanning 7 units up from the origin sweeps forward up to
+		// absorbDistance; the mask 1048576 is bit 20, so only layer 20 is hit.
+		Physics.CapsuleCast (start, end, 5, transform.forward, out  hit2d, absorbDistance, 1048576);
+		// The hit's collider stays null when nothing is hit; any hit must carry TrafficBase, or
+		// GetComponent returns null.
+		if (hit2d.collider) {
+			TrafficBase item = hit2d.collider.gameObject.GetComponent<TrafficBase> ();
+			item.AbsorbEffect (PlayerController.Instance.transform, 0);
+		}
+	}
+
+	public override void StopEffectInBossModel ()
+	{
+		base.StopEffectInBossModel ();
+		// Clearing the flag halts the sweep even if the warm-up already set it.
+		canAbsorb = false;
+		PlayerParticleController.Instance.StopCRQJiJiaParticle ();
+	}
+}
