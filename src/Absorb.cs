@@ -46,7 +46,8 @@ public class Absorb : MechaBehaviourBase
 	public override void StopEffectInBossModel ()
 	{
 		base.StopEffectInBossModel ();
-		// Clearing the flag halts the sweep even if the warm-up already set it.
+		// Stopping the warm-up and clearing the flag halt the sweep, even during the warm-up.
+		StopCoroutine ("IEWaitAbsorb");
 		canAbsorb = false;
 		PlayerParticleController.Instance.StopCRQJiJiaParticle ();
 	}
