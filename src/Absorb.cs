@@ -29,16 +29,16 @@ public class Absorb : MechaBehaviourBase
 		if (!canAbsorb) {
 			return;
 		}
-		RaycastHit hit2d;
+		RaycastHit hit;
 		Vector3 start = transform.position;
 		Vector3 end = start + transform.up * 7f;
 		// A 5-unit-radius capsule spanning 7 units up from the origin sweeps forward up to
 		// absorbDistance; the mask 1048576 is bit 20, so only layer 20 is hit.
-		Physics.CapsuleCast (start, end, 5, transform.forward, out  hit2d, absorbDistance, 1048576);
+		Physics.CapsuleCast (start, end, 5, transform.forward, out hit, absorbDistance, 1048576);
 		// The hit's collider stays null when nothing is hit; any hit must carry TrafficBase, or
 		// GetComponent returns null.
-		if (hit2d.collider) {
-			TrafficBase item = hit2d.collider.gameObject.GetComponent<TrafficBase> ();
+		if (hit.collider) {
+			TrafficBase item = hit.collider.gameObject.GetComponent<TrafficBase> ();
 			item.AbsorbEffect (PlayerController.Instance.transform, 0);
 		}
 	}
